@@ -1,0 +1,4 @@
+public class CharacterThemes {
+	public static void LoadFile () {
+	}
+}

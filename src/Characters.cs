@@ -1,0 +1,4 @@
+public class Characters {
+	public static void LoadFile () {
+	}
+}

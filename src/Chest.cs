@@ -1,0 +1,4 @@
+public class Chest {
+	public static void LoadFile () {
+	}
+}

@@ -1,0 +1,4 @@
+public class DailyWord {
+	public static void LoadFile () {
+	}
+}

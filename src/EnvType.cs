@@ -1,0 +1,3 @@
+namespace EnvSet {
+	public enum EnvType { Forest }
+}

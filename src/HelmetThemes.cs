@@ -1,0 +1,4 @@
+public class HelmetThemes {
+	public static void Load () {
+	}
+}

@@ -1,0 +1,4 @@
+public class Helmets {
+	public static void Load () {
+	}
+}

@@ -1,0 +1,4 @@
+public class Layers {
+	public static void Init () {
+	}
+}

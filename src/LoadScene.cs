@@ -1,0 +1,3 @@
+public class LoadScene {
+	public static bool finished;
+}

@@ -1,0 +1,4 @@
+public class NotificationSystem {
+	public static NotificationSystem Instance = new NotificationSystem ();
+	public bool AchieveCompleted;
+}

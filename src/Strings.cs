@@ -1,0 +1,3 @@
+public class Strings {
+	public static string Language;
+}

@@ -1,0 +1,4 @@
+public class TasksData {
+	public static void LoadFiles () {
+	}
+}

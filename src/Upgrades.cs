@@ -1,0 +1,4 @@
+public class Upgrades {
+	public static void LoadFile () {
+	}
+}
